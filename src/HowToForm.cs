@@ -51,7 +51,7 @@ namespace MyFirstABCs
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "HowToForm";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Quick Tips: How to play";
             this.ResumeLayout(false);
             this.PerformLayout();

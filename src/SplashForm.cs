@@ -82,6 +82,7 @@ namespace MyFirstABCs
             this.lblTitle.Size = new System.Drawing.Size(456, 60);
             this.lblTitle.Text = "Learn and Fun: ABCs, 123s, Colors & Spellings!";
             this.lblTitle.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblTitle.UseMnemonic = false;
             // lblCopyright
             this.lblCopyright.Location = new System.Drawing.Point(12, 75);
             this.lblCopyright.Name = "lblCopyright";

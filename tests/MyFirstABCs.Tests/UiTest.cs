@@ -27,7 +27,7 @@ namespace MyFirstABCs.Tests
 
         protected UiTest()
         {
-            Environment.CurrentDirectory = Path.GetDirectoryName(typeof(UiTest).Assembly.Location);
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\G80401", false);
             File.Delete(Path.Combine(ExeFolder, "1.tmp"));
             File.Delete(Path.Combine(ExeFolder, "1.rdy"));

@@ -61,7 +61,7 @@ namespace MyFirstABCs
             this.lblText.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.lblText.Font = new System.Drawing.Font("Comic Sans MS", 14F, System.Drawing.FontStyle.Bold);
             this.lblText.Name = "lblText";
-            this.lblText.Size = new System.Drawing.Size(240, 30);
+            this.lblText.Size = new System.Drawing.Size(250, 30);
             this.lblText.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblText.Click += new System.EventHandler(this.Entered);
             // ucPictureInBook
@@ -69,7 +69,7 @@ namespace MyFirstABCs
             this.Controls.Add(this.picture);
             this.Controls.Add(this.lblText);
             this.Name = "ucPictureInBook";
-            this.Size = new System.Drawing.Size(240, 120);
+            this.Size = new System.Drawing.Size(250, 150);
             this.Click += new System.EventHandler(this.Entered);
             this.ResumeLayout(false);
         }

@@ -89,6 +89,33 @@ namespace MyFirstABCs.Tests
             return Assert.IsAssignableFrom<T>(found[0]);
         }
 
+        protected static IEnumerable<Control> All(Control root)
+        {
+            foreach (Control child in root.Controls)
+            {
+                yield return child;
+                foreach (Control grandChild in All(child))
+                    yield return grandChild;
+            }
+        }
+
+        /// <summary>
+        /// The keyboard key with that letter, whatever its case.
+        /// </summary>
+        protected static ucButton Key(Control screen, string letter)
+        {
+            return All(screen).OfType<ucButton>().First(key => string.Equals(key.Text, letter, StringComparison.OrdinalIgnoreCase));
+        }
+
+        /// <summary>
+        /// Calls a control's protected event raiser, such as OnClick, as Windows Forms does.
+        /// </summary>
+        protected static void Raise(Control control, string method, EventArgs e)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null)
+                .Invoke(control, new object[] { e });
+        }
+
         protected static void Click(Control root, string name)
         {
             Find<Button>(root, name).PerformClick();

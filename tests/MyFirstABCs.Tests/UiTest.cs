@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -112,8 +113,20 @@ namespace MyFirstABCs.Tests
         /// </summary>
         protected static void Raise(Control control, string method, EventArgs e)
         {
-            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null)
+            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null)
                 .Invoke(control, new object[] { e });
+        }
+
+        /// <summary>
+        /// Drags a label by the mouse: pressed on it, moved over its parent, which hands the move on,
+        /// and released with the pointer at target, in the parent's coordinates.
+        /// </summary>
+        protected static void Drop(DragLabel label, Point target)
+        {
+            Raise(label, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            Raise(label.Parent, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, target.X, target.Y, 0));
+            Assert.Equal(new Point(target.X - 5, target.Y - 5), label.Location);
+            Raise(label, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
         }
 
         protected static void Click(Control root, string name)

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.IO;
 using System.Speech.Synthesis;
 using System.Windows.Forms;
 using System.Xml;
@@ -43,11 +42,9 @@ namespace MyFirstABCs
             {
                 for (char letter = 'A'; letter <= 'Z'; letter++)
                 {
-                    string xmlFileName = letter + ".xml";
-                    if (!File.Exists(xmlFileName)) continue;
                     XmlDocument doc = new XmlDocument();
                     doc.XmlResolver = null;
-                    doc.Load(xmlFileName);
+                    doc.Load(letter + ".xml");
                     foreach (XmlNode node in doc.DocumentElement.ChildNodes)
                         _words.Add(new string[] { node.Attributes["TEXT"].Value, node.Attributes["IMAGEFILE"].Value });
                 }

@@ -12,14 +12,14 @@ namespace DevExpress.XtraEditors
 {
     using DevExpress.XtraEditors.Controls;
 
-    public class AppearanceObject
+    public class PictureEditAppearance
     {
         public Color BorderColor = Color.Black;
     }
 
-    public class RepositoryItemPictureEdit
+    public class PictureEditProperties
     {
-        public readonly AppearanceObject Appearance = new AppearanceObject();
+        public readonly PictureEditAppearance Appearance = new PictureEditAppearance();
     }
 
     /// <summary>
@@ -29,7 +29,7 @@ namespace DevExpress.XtraEditors
     public class PictureEdit : PictureBox
     {
         private BorderStyles _borderStyle = BorderStyles.Default;
-        private readonly RepositoryItemPictureEdit _properties = new RepositoryItemPictureEdit();
+        private readonly PictureEditProperties _properties = new PictureEditProperties();
 
         public PictureEdit()
         {
@@ -42,7 +42,7 @@ namespace DevExpress.XtraEditors
             set { _borderStyle = value; Invalidate(); }
         }
 
-        public RepositoryItemPictureEdit Properties
+        public PictureEditProperties Properties
         {
             get { return _properties; }
         }

@@ -18,9 +18,10 @@ namespace System.Speech.Synthesis
         public VoiceInfo VoiceInfo { get; private set; }
     }
 
-    public class SpeechSynthesizer : IDisposable
+    public class SpeechSynthesizer
     {
         private static readonly string[] Voices = { "Stand-in Voice 1", "Stand-in Voice 2" };
+
         public ReadOnlyCollection<InstalledVoice> GetInstalledVoices()
         {
             return new ReadOnlyCollection<InstalledVoice>(Array.ConvertAll(Voices, v => new InstalledVoice(v)));
@@ -39,10 +40,6 @@ namespace System.Speech.Synthesis
         {
             Console.Out.WriteLine(textToSpeak);
             Console.Out.Flush();
-        }
-
-        public void Dispose()
-        {
         }
     }
 }

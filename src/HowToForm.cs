@@ -46,7 +46,6 @@ namespace MyFirstABCs
             this.ClientSize = new System.Drawing.Size(460, 298);
             this.Controls.Add(this.txtTips);
             this.Controls.Add(this.btnClose);
-            this.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;

@@ -141,7 +141,6 @@ namespace MyFirstABCs
             this.Controls.Add(this.txtOwner);
             this.Controls.Add(this.btnRegister);
             this.Controls.Add(this.btnClose);
-            this.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;

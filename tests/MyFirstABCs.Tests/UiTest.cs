@@ -28,7 +28,7 @@ namespace MyFirstABCs.Tests
 
         protected UiTest()
         {
-            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            Environment.CurrentDirectory = Path.GetDirectoryName(new Uri(typeof(UiTest).Assembly.CodeBase).LocalPath);
             Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\G80401", false);
             File.Delete(Path.Combine(ExeFolder, "1.tmp"));
             File.Delete(Path.Combine(ExeFolder, "1.rdy"));
@@ -184,6 +184,8 @@ namespace MyFirstABCs.Tests
             {
                 timer.Stop();
                 timer.Dispose();
+                foreach (Form form in handled)
+                    form.Dispose();
             }
             if (error != null) throw error;
             Assert.Empty(queue);

@@ -37,14 +37,13 @@ namespace MyFirstABCs
             {
                 lblStatus.Text = string.Format("Registered to: {0}\nProduct key: {1}", owner, prodKey);
             }
-            else if (string.IsNullOrEmpty(message))
+            else
             {
                 int trials = 0;
-                Util.isTrialExpired(ref message, ref trials);
+                if (string.IsNullOrEmpty(message))
+                    Util.isTrialExpired(ref message, ref trials);
                 lblStatus.Text = message;
             }
-            else
-                lblStatus.Text = message;
         }
 
         private void btnRegister_Click(object sender, EventArgs e)

@@ -56,7 +56,7 @@ namespace MyFirstABCs
         /// </summary>
         public void LoadQuiz()
         {
-            string answer = _answer, question = _question;
+            string answer = _answer, question = _question, imageFile = null;
             while (question == _question)
             {
                 if (_mode == Mode.ALPHABET)
@@ -69,9 +69,11 @@ namespace MyFirstABCs
                     string[] word = _words[_random.Next(_words.Count)];
                     answer = word[0].Substring(0, 1);
                     question = Cased(word[0]);
-                    picture.Image = Image.FromFile(word[1]);
+                    imageFile = word[1];
                 }
             }
+            if (imageFile != null)
+                picture.Image = Image.FromFile(imageFile);
             _answer = answer;
             _question = question;
             lblQuestion.Text = _mode == Mode.ALPHABET ? "?" : string.Empty;

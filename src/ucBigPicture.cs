@@ -17,6 +17,8 @@ namespace MyFirstABCs
         private PictureBox picture;
         private Label lblText;
         SpeechSynthesizer synth = MainForm.GetSpeechSynthesizer();
+        private static readonly Font LetterFont = new Font("Comic Sans MS", 160F, FontStyle.Bold);
+        private static readonly Font WordFont = new Font("Comic Sans MS", 40F, FontStyle.Bold);
 
         public ucBigPicture()
         {
@@ -30,7 +32,7 @@ namespace MyFirstABCs
         {
             picture.Visible = false;
             lblText.Dock = DockStyle.Fill;
-            lblText.Font = new Font("Comic Sans MS", 160F, FontStyle.Bold);
+            lblText.Font = LetterFont;
             lblText.Text = text;
         }
 
@@ -42,7 +44,7 @@ namespace MyFirstABCs
             picture.Image = Image.FromFile(imagePath);
             picture.Visible = true;
             lblText.Dock = DockStyle.Bottom;
-            lblText.Font = new Font("Comic Sans MS", 40F, FontStyle.Bold);
+            lblText.Font = WordFont;
             lblText.Text = text;
             if (mode == Mode.SPELLWORD)
             {

@@ -78,6 +78,21 @@ namespace MyFirstABCs.Tests
         }
 
         [Fact]
+        public void AboutShowsSplashWithTheTrialUsesLeft()
+        {
+            MainForm form = OpenMainForm();
+            string status = null;
+            WithDialogs(() => Menu(form, "nmuAbout"), about =>
+            {
+                Assert.IsType<SplashForm>(about);
+                status = Find<Label>(about, "lblStatus").Text;
+                Click(about, "btnClose");
+            });
+            Assert.Equal("5 out of 5 free trial usages left.", status);
+            Assert.True(form.Visible);
+        }
+
+        [Fact]
         public void QuickTipsLinkShowsTheScreensTips()
         {
             MainForm form = OpenMainForm();

@@ -80,7 +80,6 @@ namespace MyFirstABCs
             {
                 DragLabel label = new DragLabel();
                 label.BackColor = label.EnabledBG = Color.White;
-                label.Font = new Font("Comic Sans MS", 16F, FontStyle.Bold);
                 label.Location = new Point(60 + i * 185, 320);
                 label.Name = "word" + words[i].Id;
                 label.Size = new Size(120, 40);
@@ -146,6 +145,7 @@ namespace MyFirstABCs
             // pnlMain
             this.pnlMain.BackColor = System.Drawing.Color.Khaki;
             this.pnlMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlMain.Font = new System.Drawing.Font("Comic Sans MS", 16F, System.Drawing.FontStyle.Bold);
             this.pnlMain.Name = "pnlMain";
             this.pnlMain.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pnlMain_MouseMove);
             // pnlBottom

@@ -45,7 +45,6 @@ namespace MyFirstABCs
                 item.BackgroundImage = Image.FromFile(items[i].ImageFile);
                 item.BackgroundImageLayout = ImageLayout.Zoom;
                 item.FlatStyle = FlatStyle.Flat;
-                item.Font = new Font("Comic Sans MS", 16F, FontStyle.Bold);
                 item.ForeColor = colors[i].GetBrightness() < 0.4 ? Color.White : Color.Black;
                 item.Margin = new Padding(10);
                 item.Name = "item" + i;
@@ -94,6 +93,7 @@ namespace MyFirstABCs
             // pnlItems
             this.pnlItems.BackColor = System.Drawing.Color.Khaki;
             this.pnlItems.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlItems.Font = new System.Drawing.Font("Comic Sans MS", 16F, System.Drawing.FontStyle.Bold);
             this.pnlItems.Name = "pnlItems";
             this.pnlItems.Padding = new System.Windows.Forms.Padding(20, 20, 0, 0);
             // pnlBottom

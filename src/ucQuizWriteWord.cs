@@ -58,7 +58,6 @@ namespace MyFirstABCs
             {
                 Label letter = new Label();
                 letter.BackColor = Color.White;
-                letter.Font = new Font("Comic Sans MS", 28F, FontStyle.Bold);
                 letter.Name = "lblLetter" + i;
                 letter.Size = new Size(60, 70);
                 letter.TextAlign = ContentAlignment.MiddleCenter;
@@ -131,6 +130,7 @@ namespace MyFirstABCs
             // pnlLetters
             this.pnlLetters.BackColor = System.Drawing.Color.Transparent;
             this.pnlLetters.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnlLetters.Font = new System.Drawing.Font("Comic Sans MS", 28F, System.Drawing.FontStyle.Bold);
             this.pnlLetters.Name = "pnlLetters";
             this.pnlLetters.Padding = new System.Windows.Forms.Padding(150, 10, 0, 0);
             this.pnlLetters.Size = new System.Drawing.Size(800, 90);

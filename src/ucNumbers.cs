@@ -35,11 +35,11 @@ namespace MyFirstABCs
         /// </summary>
         internal static void AddNumberButtons(FlowLayoutPanel panel, EventHandler click)
         {
+            panel.Font = new System.Drawing.Font("Tahoma", 18F, System.Drawing.FontStyle.Bold);
             for (int number = 1; number <= 10; number++)
             {
                 IxranoCommon.ImageButton btn = new IxranoCommon.ImageButton();
                 btn.BackColor = System.Drawing.Color.White;
-                btn.Font = new System.Drawing.Font("Tahoma", 18F, System.Drawing.FontStyle.Bold);
                 btn.Name = "btnNumber" + number;
                 btn.Size = new System.Drawing.Size(56, 56);
                 btn.Tag = number;

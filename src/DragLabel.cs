@@ -170,9 +170,7 @@ namespace MyFirstABCs
                 {
                     if (_dragBeginHandlers != null)
                     {
-                        // The first argument is the grab X within the label, while the other
-                        // events pass the label's starting Left here.
-                        DragArgs dragArgs = new DragArgs(_startDragX,
+                        DragArgs dragArgs = new DragArgs(_startPositionX,
                             _startPositionY, e.X + this.Left, e.Y + this.Top);
                         _dragBeginHandlers(this, dragArgs);
                     }
@@ -209,11 +207,12 @@ namespace MyFirstABCs
                 // cursor; grab X 10 and mouse X 25 move the label 15 pixels right.
                 this.Top += e.Y - _startDragY;
 
-                // Trigger the dragging event.
+                // Trigger the dragging event. The label has already moved, so the pointer in
+                // parent coordinates is the grab point added to the new Left and Top.
                 if (_draggingHandlers != null)
                 {
                     DragArgs dragArgs = new DragArgs(_startPositionX,
-                        _startPositionY, e.X + this.Left, e.Y + this.Top);
+                        _startPositionY, _startDragX + this.Left, _startDragY + this.Top);
                     _draggingHandlers(this, dragArgs);
                 }
             }
@@ -225,7 +224,8 @@ namespace MyFirstABCs
             // A yellow border marks a drag in progress; otherwise the border is black.
             Color color = _coloredBorder ? Color.Yellow : Color.Black;
             // Width - 1 and Height - 1 keep the right and bottom edges inside the client area.
-            e.Graphics.DrawRectangle(new Pen(color, 1), new Rectangle(0, 0, this.Width - 1, this.Height - 1));
+            using (Pen pen = new Pen(color, 1))
+                e.Graphics.DrawRectangle(pen, new Rectangle(0, 0, this.Width - 1, this.Height - 1));
         }
 
         /// <summary>

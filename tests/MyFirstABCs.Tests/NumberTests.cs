@@ -85,6 +85,15 @@ namespace MyFirstABCs.Tests
             Point[] home = bricks.Select(brick => brick.Location).ToArray();
             Point inside = new Point(bucket.Left + 100, bucket.Top + 100);
 
+            DragArgs begun = null, moved = null;
+            bricks[0].OnDragBegin += (sender, e) => begun = e;
+            bricks[0].OnDragging += (sender, e) => moved = e;
+            Raise(bricks[0], "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            Raise(bricks[0], "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 15, 12, 0));
+            Raise(bricks[0], "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            Assert.Equal(home[0], new Point(begun.StartX, begun.StartY));
+            Assert.Equal(new Point(home[0].X + 15, home[0].Y + 12), new Point(moved.MouseX, moved.MouseY));
+
             Drop(bricks[0], new Point(bucket.Left - 10, bucket.Top + 100));
             Assert.Equal(home[0], bricks[0].Location);
             Assert.True(bricks[0].Enabled);

@@ -134,13 +134,14 @@ namespace MyFirstABCs
         /// </summary>
         private void DisplayControl(State state)
         {
+            // The previous screen is disposed, which also takes it off pnlMain.
+            while (pnlMain.Controls.Count > 0) pnlMain.Controls[0].Dispose();
             switch (state)
             {
                 case State.MainMenu:
 
 
                     UpdateTitleBarStatus("", "", false);
-                    // The previous screen is removed but not disposed here.
                     pnlMain.Controls.Clear();
 
                     ucMainMenu uc = new ucMainMenu(MainForm.UseCapitals);
@@ -407,6 +408,7 @@ namespace MyFirstABCs
         {
             SplashForm splash = new SplashForm();
             splash.ShowDialog();
+            splash.Dispose();
         }
 
         private void mainMenuToolStripMenuItem_Click(object sender, EventArgs e)
@@ -437,7 +439,7 @@ namespace MyFirstABCs
                 Voice = form.Voice;
                 UseCapitals = form.UseCapitalLetters;
             }
-            
+            form.Dispose();
         }
 
         /// <summary>
@@ -514,6 +516,7 @@ namespace MyFirstABCs
             // still the last screen's file, or empty before any screen has been opened.
             HowToForm form = new HowToForm(_qTFile);
             form.ShowDialog();
+            form.Dispose();
         }
     }
 }

@@ -48,6 +48,8 @@ namespace MyFirstABCs
                 // One-based counter used in control names; the third word is kept in ctrl.
                 int ja = 1;
 
+                // The old entries are disposed, which also takes them off the panel.
+                while (pnlScrollHide.Controls.Count > 0) pnlScrollHide.Controls[0].Dispose();
                 pnlScrollHide.Controls.Clear();
                 int top = 0;
                 // Each child needs TEXT and IMAGEFILE attributes; a missing one throws.

@@ -60,6 +60,7 @@ namespace MyFirstABCs
         /// </summary>
         public void loadItems()
         {
+            while (pnlMain.Controls.Count > 0) pnlMain.Controls[0].Dispose();
             pnlMain.Controls.Clear();
             _labels.Clear();
             List<Element> items = _elements.OrderBy(element => _random.Next()).Take(ItemCount).ToList();

@@ -20,7 +20,9 @@ namespace MyFirstABCs.Tests
             Assert.Equal(new[] { "A" }, Heard());
             Assert.Equal(new[] { "APPLE", "ANT", "AXE" }, Words(screen));
 
+            Control apple = Find<Panel>(screen, "pnlScrollHide").Controls[0];
             Key(screen, "C").PerformClick();
+            Assert.True(apple.IsDisposed);
             Assert.Equal(new[] { "C" }, Heard());
             Assert.Equal("C", Find<Label>(screen, "lblText").Text);
             Assert.Equal(new[] { "CAT", "CAKE", "CUP" }, Words(screen));

@@ -457,10 +457,7 @@ namespace MyFirstABCs
             {
 
 
-                // Nothing is written while Voice is empty. In that case a changed capitals
-                // preference is not saved, and any existing file is left as it was.
-                if (string.IsNullOrEmpty(Voice))
-                    return;
+                // An empty Voice is written too, so the capitals preference is kept without one.
                 using (StreamWriter writer = new StreamWriter(SettingsFile))
                 {
                     // This writes the single line that MainForm_Load parses. For example, Voice

@@ -130,6 +130,7 @@ namespace MyFirstABCs.Tests
             Assert.True(form.Visible);
             Exit(form, "Yes");
             Assert.False(form.Visible);
+            Assert.Equal("::0", File.ReadAllText("Settings.txt").Trim());
         }
     }
 }

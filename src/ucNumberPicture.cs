@@ -42,7 +42,10 @@ namespace MyFirstABCs
             else
             {
                 if (ctrl != null)
+                {
                     pnlMain.Controls.Remove(ctrl);
+                    ctrl.Dispose();
+                }
                 pnlMain.Refresh();
                 ctrl = null;
             }

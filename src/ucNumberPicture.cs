@@ -150,9 +150,7 @@ namespace MyFirstABCs
             if (ctrl != null)
             {
                 int left = pnlMain.Size.Width / 2 - ctrl.Width / 2 - 30;
-                // The offset here is 50, not the 20 used in Init, so a resize moves the control 30
-                // pixels lower than its first placement.
-                int top = lblText.Top / 2 - ctrl.Height / 2 + 50;
+                int top = lblText.Top / 2 - ctrl.Height / 2 + 20;
                 if (ctrl != null)
                     ctrl.Location = new Point(left, top);
             }

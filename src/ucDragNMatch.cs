@@ -61,7 +61,6 @@ namespace MyFirstABCs
         public void loadItems()
         {
             while (pnlMain.Controls.Count > 0) pnlMain.Controls[0].Dispose();
-            pnlMain.Controls.Clear();
             _labels.Clear();
             List<Element> items = _elements.OrderBy(element => _random.Next()).Take(ItemCount).ToList();
             List<Element> words = items.OrderBy(element => _random.Next()).ToList();

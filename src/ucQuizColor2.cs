@@ -38,7 +38,6 @@ namespace MyFirstABCs
             List<Color> colors = ucColors.Colors.OrderBy(color => _random.Next()).Take(ItemCount).ToList();
             List<Element> items = _elements.OrderBy(element => _random.Next()).Take(ItemCount).ToList();
             while (pnlItems.Controls.Count > 0) pnlItems.Controls[0].Dispose();
-            pnlItems.Controls.Clear();
             for (int i = 0; i < ItemCount; i++)
             {
                 IxranoCommon.ImageButton item = new IxranoCommon.ImageButton();

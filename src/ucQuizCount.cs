@@ -37,11 +37,7 @@ namespace MyFirstABCs
             do number = _random.Next(1, 11); while (number == _number);
             _number = number;
 
-            if (ctrl != null)
-            {
-                pnlMain.Controls.Remove(ctrl);
-                ctrl.Dispose();
-            }
+            if (ctrl != null) ctrl.Dispose();
             ctrl = (ucNumberCountBase)Activator.CreateInstance(Type.GetType("MyFirstABCs.ucNumberCount" + number));
             ctrl.LoadImage(ucNumbers.Pictures[_random.Next(ucNumbers.Pictures.Length)]);
             foreach (ucNumber tile in ctrl.Controls)

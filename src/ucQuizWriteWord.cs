@@ -54,7 +54,6 @@ namespace MyFirstABCs
             picture.Image = Image.FromFile(element.ImageFile);
             _blanks = _mode == Mode.WRITEENTIREWORD ? Enumerable.Range(0, element.Text.Length).ToList() : element.MissingIndices;
             while (pnlLetters.Controls.Count > 0) pnlLetters.Controls[0].Dispose();
-            pnlLetters.Controls.Clear();
             for (int i = 0; i < element.Text.Length; i++)
             {
                 Label letter = new Label();

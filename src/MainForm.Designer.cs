@@ -18,13 +18,13 @@ namespace MyFirstABCs
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.pnlMain = new System.Windows.Forms.Panel();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
-            this.clickHereForMoreOptionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mainMenuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
             this.optionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.settingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.nmuHelp = new System.Windows.Forms.ToolStripMenuItem();
-            this.nmuAbout = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuHelp = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuAbout = new System.Windows.Forms.ToolStripMenuItem();
             this.lblTitle = new System.Windows.Forms.Label();
             this.lblHelp = new System.Windows.Forms.LinkLabel();
             this.menuStrip1.SuspendLayout();
@@ -44,24 +44,24 @@ namespace MyFirstABCs
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.clickHereForMoreOptionsToolStripMenuItem,
+            this.fileToolStripMenuItem,
             this.optionsToolStripMenuItem,
-            this.nmuHelp});
+            this.mnuHelp});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1014, 24);
             this.menuStrip1.TabIndex = 2;
             this.menuStrip1.Text = "menuStrip1";
             // 
-            // clickHereForMoreOptionsToolStripMenuItem
+            // fileToolStripMenuItem
             // 
-            this.clickHereForMoreOptionsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mainMenuToolStripMenuItem,
             this.mnuExit});
-            this.clickHereForMoreOptionsToolStripMenuItem.Font = new System.Drawing.Font("Tahoma", 9.75F);
-            this.clickHereForMoreOptionsToolStripMenuItem.Name = "clickHereForMoreOptionsToolStripMenuItem";
-            this.clickHereForMoreOptionsToolStripMenuItem.Size = new System.Drawing.Size(40, 20);
-            this.clickHereForMoreOptionsToolStripMenuItem.Text = "File";
+            this.fileToolStripMenuItem.Font = new System.Drawing.Font("Tahoma", 9.75F);
+            this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
+            this.fileToolStripMenuItem.Size = new System.Drawing.Size(40, 20);
+            this.fileToolStripMenuItem.Text = "File";
             // 
             // mainMenuToolStripMenuItem
             // 
@@ -93,21 +93,21 @@ namespace MyFirstABCs
             this.settingsToolStripMenuItem.Text = "Settings";
             this.settingsToolStripMenuItem.Click += new System.EventHandler(this.settingsToolStripMenuItem_Click);
             // 
-            // nmuHelp
+            // mnuHelp
             // 
-            this.nmuHelp.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.nmuAbout});
-            this.nmuHelp.Font = new System.Drawing.Font("Tahoma", 9.75F);
-            this.nmuHelp.Name = "nmuHelp";
-            this.nmuHelp.Size = new System.Drawing.Size(45, 20);
-            this.nmuHelp.Text = "Help";
+            this.mnuHelp.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuAbout});
+            this.mnuHelp.Font = new System.Drawing.Font("Tahoma", 9.75F);
+            this.mnuHelp.Name = "mnuHelp";
+            this.mnuHelp.Size = new System.Drawing.Size(45, 20);
+            this.mnuHelp.Text = "Help";
             // 
-            // nmuAbout
+            // mnuAbout
             // 
-            this.nmuAbout.Name = "nmuAbout";
-            this.nmuAbout.Size = new System.Drawing.Size(122, 22);
-            this.nmuAbout.Text = "About";
-            this.nmuAbout.Click += new System.EventHandler(this.nmuAbout_Click);
+            this.mnuAbout.Name = "mnuAbout";
+            this.mnuAbout.Size = new System.Drawing.Size(122, 22);
+            this.mnuAbout.Text = "About";
+            this.mnuAbout.Click += new System.EventHandler(this.mnuAbout_Click);
             // 
             // lblTitle
             // 
@@ -168,11 +168,11 @@ namespace MyFirstABCs
 
         private System.Windows.Forms.Panel pnlMain;
         private System.Windows.Forms.MenuStrip menuStrip1;
-        private System.Windows.Forms.ToolStripMenuItem clickHereForMoreOptionsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem mnuExit;
         private System.Windows.Forms.ToolStripMenuItem mainMenuToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem nmuHelp;
-        private System.Windows.Forms.ToolStripMenuItem nmuAbout;
+        private System.Windows.Forms.ToolStripMenuItem mnuHelp;
+        private System.Windows.Forms.ToolStripMenuItem mnuAbout;
         private System.Windows.Forms.ToolStripMenuItem optionsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem settingsToolStripMenuItem;
         private System.Windows.Forms.Label lblTitle;

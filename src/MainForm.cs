@@ -60,7 +60,7 @@ namespace MyFirstABCs
         /// This is relative to the working directory. Process.Start opens it with whatever program
         /// is registered for the file type.
         /// </summary>
-        string helFileName = @".\help.pdf";
+        string helpFileName = @".\help.pdf";
 
         public MainForm()
         {
@@ -404,7 +404,7 @@ namespace MyFirstABCs
             DisplayControl(State.MainMenu);
         }
 
-        private void nmuAbout_Click(object sender, EventArgs e)
+        private void mnuAbout_Click(object sender, EventArgs e)
         {
             SplashForm splash = new SplashForm();
             splash.ShowDialog();
@@ -504,7 +504,7 @@ namespace MyFirstABCs
 
         private void helpToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Process.Start(helFileName);
+            Process.Start(helpFileName);
         }
 
         private void lblHelp_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -82,7 +82,7 @@ namespace MyFirstABCs.Tests
         {
             MainForm form = OpenMainForm();
             string status = null;
-            WithDialogs(() => Menu(form, "nmuAbout"), about =>
+            WithDialogs(() => Menu(form, "mnuAbout"), about =>
             {
                 Assert.IsType<SplashForm>(about);
                 status = Find<Label>(about, "lblStatus").Text;

@@ -31,11 +31,11 @@ namespace MyFirstABCs
       this.btnLearnWords = new IxranoCommon.ImageButton();
       this.btnQuizCountObjects = new IxranoCommon.ImageButton();
       this.btnLearnABCs = new IxranoCommon.ImageButton();
-      this.button10 = new IxranoCommon.ImageButton();
+      this.btnQuizFindColor = new IxranoCommon.ImageButton();
       this.btnQuizWriteWords = new IxranoCommon.ImageButton();
       this.btnQuizMatchWords = new IxranoCommon.ImageButton();
       this.btnQuizWriteMissingInWords = new IxranoCommon.ImageButton();
-      this.button9 = new IxranoCommon.ImageButton();
+      this.btnQuizFindColoredObj = new IxranoCommon.ImageButton();
       this.label1 = new System.Windows.Forms.Label();
       this.panel1.SuspendLayout();
       this.panel2.SuspendLayout();
@@ -68,11 +68,11 @@ namespace MyFirstABCs
       this.panel2.Controls.Add(this.btnLearnWords);
       this.panel2.Controls.Add(this.btnQuizCountObjects);
       this.panel2.Controls.Add(this.btnLearnABCs);
-      this.panel2.Controls.Add(this.button10);
+      this.panel2.Controls.Add(this.btnQuizFindColor);
       this.panel2.Controls.Add(this.btnQuizWriteWords);
       this.panel2.Controls.Add(this.btnQuizMatchWords);
       this.panel2.Controls.Add(this.btnQuizWriteMissingInWords);
-      this.panel2.Controls.Add(this.button9);
+      this.panel2.Controls.Add(this.btnQuizFindColoredObj);
       this.panel2.Location = new System.Drawing.Point(162, 181);
       this.panel2.Name = "panel2";
       this.panel2.Size = new System.Drawing.Size(599, 341);
@@ -239,19 +239,19 @@ namespace MyFirstABCs
       this.btnLearnABCs.UseVisualStyleBackColor = false;
       this.btnLearnABCs.Click += new System.EventHandler(this.btnLearnABCs_Click);
       // 
-      // button10
+      // btnQuizFindColor
       // 
-      this.button10.BackColor = System.Drawing.Color.Khaki;
-      this.button10.BackgroundImage = global::MyFirstABCs.Properties.Resources.Q1_R;
-      this.button10.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-      this.button10.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(0, 64, 64);
-      this.button10.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-      this.button10.Location = new System.Drawing.Point(333, 84);
-      this.button10.Name = "button10";
-      this.button10.Size = new System.Drawing.Size(70, 50);
-      this.button10.TabIndex = 11;
-      this.button10.UseVisualStyleBackColor = false;
-      this.button10.Click += new System.EventHandler(this.button10_Click);
+      this.btnQuizFindColor.BackColor = System.Drawing.Color.Khaki;
+      this.btnQuizFindColor.BackgroundImage = global::MyFirstABCs.Properties.Resources.Q1_R;
+      this.btnQuizFindColor.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+      this.btnQuizFindColor.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(0, 64, 64);
+      this.btnQuizFindColor.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+      this.btnQuizFindColor.Location = new System.Drawing.Point(333, 84);
+      this.btnQuizFindColor.Name = "btnQuizFindColor";
+      this.btnQuizFindColor.Size = new System.Drawing.Size(70, 50);
+      this.btnQuizFindColor.TabIndex = 11;
+      this.btnQuizFindColor.UseVisualStyleBackColor = false;
+      this.btnQuizFindColor.Click += new System.EventHandler(this.btnQuizFindColor_Click);
       // 
       // btnQuizWriteWords
       // 
@@ -295,19 +295,19 @@ namespace MyFirstABCs
       this.btnQuizWriteMissingInWords.UseVisualStyleBackColor = false;
       this.btnQuizWriteMissingInWords.Click += new System.EventHandler(this.btnQuizWriteMissingInWords_Click);
       // 
-      // button9
+      // btnQuizFindColoredObj
       // 
-      this.button9.BackColor = System.Drawing.Color.Khaki;
-      this.button9.BackgroundImage = global::MyFirstABCs.Properties.Resources.Q2_R;
-      this.button9.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-      this.button9.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(0, 64, 64);
-      this.button9.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-      this.button9.Location = new System.Drawing.Point(333, 140);
-      this.button9.Name = "button9";
-      this.button9.Size = new System.Drawing.Size(70, 50);
-      this.button9.TabIndex = 12;
-      this.button9.UseVisualStyleBackColor = false;
-      this.button9.Click += new System.EventHandler(this.button9_Click);
+      this.btnQuizFindColoredObj.BackColor = System.Drawing.Color.Khaki;
+      this.btnQuizFindColoredObj.BackgroundImage = global::MyFirstABCs.Properties.Resources.Q2_R;
+      this.btnQuizFindColoredObj.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+      this.btnQuizFindColoredObj.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(0, 64, 64);
+      this.btnQuizFindColoredObj.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+      this.btnQuizFindColoredObj.Location = new System.Drawing.Point(333, 140);
+      this.btnQuizFindColoredObj.Name = "btnQuizFindColoredObj";
+      this.btnQuizFindColoredObj.Size = new System.Drawing.Size(70, 50);
+      this.btnQuizFindColoredObj.TabIndex = 12;
+      this.btnQuizFindColoredObj.UseVisualStyleBackColor = false;
+      this.btnQuizFindColoredObj.Click += new System.EventHandler(this.btnQuizFindColoredObj_Click);
       // 
       // label1
       // 
@@ -347,8 +347,8 @@ namespace MyFirstABCs
     private IxranoCommon.ImageButton btnQuizWriteMissingInWords;
     private IxranoCommon.ImageButton btnQuizWriteWords;
     private IxranoCommon.ImageButton btnLearnWords;
-    private IxranoCommon.ImageButton button9;
-    private IxranoCommon.ImageButton button10;
+    private IxranoCommon.ImageButton btnQuizFindColoredObj;
+    private IxranoCommon.ImageButton btnQuizFindColor;
     private IxranoCommon.ImageButton btnLearnColors;
     private IxranoCommon.ImageButton btnQuizXferBricks;
     private IxranoCommon.ImageButton btnQuizCountObjects;

@@ -81,11 +81,11 @@ namespace MyFirstABCs
     {
       if (OnLearnColors != null) OnLearnColors();
     }
-    private void button10_Click(object sender, EventArgs e)
+    private void btnQuizFindColor_Click(object sender, EventArgs e)
     {
       if (OnQuizFindColor != null) OnQuizFindColor();
     }
-    private void button9_Click(object sender, EventArgs e)
+    private void btnQuizFindColoredObj_Click(object sender, EventArgs e)
     {
       if (OnQuizFindColoredObj != null) OnQuizFindColoredObj();
     }

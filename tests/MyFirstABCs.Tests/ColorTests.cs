@@ -22,7 +22,7 @@ namespace MyFirstABCs.Tests
         public void FindColourRefusesWrongSwatchAndAsksAnother()
         {
             MainForm form = OpenMainForm();
-            ucQuizColor1 screen = OpenScreen<ucQuizColor1>(form, "button10");
+            ucQuizColor1 screen = OpenScreen<ucQuizColor1>(form, "btnQuizFindColor");
             string asked = Heard().Single();
             string name = asked.Substring("Find the colour ".Length).TrimEnd('.');
             Color color = ucColors.Colors.Single(c => c.Name.ToLower() == name);
@@ -42,7 +42,7 @@ namespace MyFirstABCs.Tests
         public void FindColouredThingRefusesWrongThingAndShowsNewSet()
         {
             MainForm form = OpenMainForm();
-            ucQuizColor2 screen = OpenScreen<ucQuizColor2>(form, "button9");
+            ucQuizColor2 screen = OpenScreen<ucQuizColor2>(form, "btnQuizFindColoredObj");
             string asked = Heard().Single();
             Assert.Equal(asked, Find<Label>(screen, "lblQuestion").Text);
             Button[] things = Find<FlowLayoutPanel>(screen, "pnlItems").Controls.OfType<Button>().ToArray();

@@ -196,7 +196,7 @@ namespace MyFirstABCs
             this.ucKeyBoard1.Name = "ucKeyBoard1";
             this.ucKeyBoard1.Size = new System.Drawing.Size(658, 129);
             this.ucKeyBoard1.TabIndex = 0;
-            this.ucKeyBoard1.UseSyth = true;
+            this.ucKeyBoard1.UseSynth = true;
             this.ucKeyBoard1.OnButtonClicked += new MyFirstABCs.ucKeyBoard.MethodArgString(this.ucKeyBoard1_OnButtonClicked);
             // 
             // ucAlphabets

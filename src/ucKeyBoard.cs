@@ -24,12 +24,12 @@ namespace MyFirstABCs
                     // Case is fixed once here, so changing MainForm.UseCapitals later leaves
                     // existing keys as they are until a new keyboard is built.
                     if(!(MainForm.UseCapitals))  ctrl.Text = ctrl.Text.ToLower();
-                    ((ucButton) ctrl).Click += new EventHandler(button_Click);
+                    ctrl.Click += new EventHandler(button_Click);
                 }
             }
         }
 
-        public bool UseSyth{get{return _useSynth;}set{_useSynth = value;}}
+        public bool UseSynth{get{return _useSynth;}set{_useSynth = value;}}
 
         // responsible for passing back the value of the clicked button
         public delegate void MethodArgString(string currentLetter);

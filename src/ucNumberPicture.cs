@@ -138,7 +138,7 @@ namespace MyFirstABCs
             }
         }
 
-        private void simpleButton1_Click(object sender, EventArgs e)
+        private void btnCount_Click(object sender, EventArgs e)
         {
             ctrl.Count(synth);
 
@@ -151,8 +151,7 @@ namespace MyFirstABCs
             {
                 int left = pnlMain.Size.Width / 2 - ctrl.Width / 2 - 30;
                 int top = lblText.Top / 2 - ctrl.Height / 2 + 20;
-                if (ctrl != null)
-                    ctrl.Location = new Point(left, top);
+                ctrl.Location = new Point(left, top);
             }
         }
 
@@ -191,7 +190,7 @@ namespace MyFirstABCs
             this.btnCount.Size = new System.Drawing.Size(123, 44);
             this.btnCount.TabIndex = 4;
             this.btnCount.Visible = false;
-            this.btnCount.Click += new System.EventHandler(this.simpleButton1_Click);
+            this.btnCount.Click += new System.EventHandler(this.btnCount_Click);
             // 
             // lblText
             // 

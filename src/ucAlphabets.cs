@@ -46,7 +46,7 @@ namespace MyFirstABCs
                 doc.Load(xmlFileName);
 
                 // One-based counter used in control names; the third word is kept in ctrl.
-                int ja = 1;
+                int entryNumber = 1;
 
                 // The old entries are disposed, which also takes them off the panel.
                 while (pnlScrollHide.Controls.Count > 0) pnlScrollHide.Controls[0].Dispose();
@@ -56,15 +56,15 @@ namespace MyFirstABCs
                 foreach (XmlNode node in doc.DocumentElement.ChildNodes)
                 {
                     ucPictureInBook pc = new ucPictureInBook();
-                    pc.Name = string.Format("ucPictureInBook{0}", ja);
+                    pc.Name = string.Format("ucPictureInBook{0}", entryNumber);
                     pc.Init(MainForm.UseCapitals ? node.Attributes["TEXT"].Value.ToUpper() : node.Attributes["TEXT"].Value.ToLower(), node.Attributes["IMAGEFILE"].Value);
                     pc.Top = top;
                     // Words stack downward with a 10-pixel gap, starting at 0.
                     top = pc.Bottom + 10;
                     pc.OnEnterKeyPressed += new ucPictureInBook.EnterKeyPressed(ucPictureInBook_OnEnterKeyPressed);
                     pnlScrollHide.Controls.Add(pc);
-                    if (ja == 3) ctrl = pc;
-                    ja++;
+                    if (entryNumber == 3) ctrl = pc;
+                    entryNumber++;
                 }
             }
         }

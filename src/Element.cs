@@ -1,17 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
 
 namespace MyFirstABCs
 {
-    public partial class ucNumberCount10 : ucNumberCountBase
-    {
-        public ucNumberCount10()
-        {
-            InitializeComponent();
-        }
-    }
-
     /// <summary>
     /// One word entry, with its text cased per MainForm.UseCapitals at construction time.
     /// </summary>
